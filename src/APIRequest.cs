@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+
+namespace LANRALIN
+{
+    public class APIRequest
+    {
+        /// <summary>
+        /// Sends requestXML as a UTF-8 JSON POST body. Returns true with the reply text in
+        /// responseXML, or false with the exception message in it. Callers must check the result
+        /// before treating responseXML as a reply.
+        /// </summary>
+        public bool callApi(string url, string requestXML, ref object responseXML)
+        {
+            try
+            {
+                System.Net.HttpWebRequest webRequest = (HttpWebRequest)System.Net.WebRequest.Create(url);
+                webRequest.Method = "POST";
+                webRequest.ProtocolVersion = HttpVersion.Version11;
+                webRequest.ContentType = "application/json";
+                webRequest.Accept = "application/json";
+                string postData = requestXML;
+                // The length is the UTF-8 byte count, not the character count. For example, "é" is
+                // one character but two bytes, so using string.Length would make the header short.
+                webRequest.ContentLength = System.Text.Encoding.UTF8.GetBytes(postData).Length;
+                // 180000 ms gives the whole request three minutes before it throws.
+                webRequest.Timeout = 180000;
+                // A failure to connect throws here and is reported through the catch, not through
+                // the null check below.
+                using (var stream = webRequest.GetRequestStream())
+                {
+                    if (stream == null)
+                    {
+                        return false;
+                    }
+                    byte[] data = System.Text.Encoding.UTF8.GetBytes(postData);
+                    stream.Write(data, 0, data.Length);
+                    stream.Close();
+                }
+
+                HttpWebResponse response;
+
+                // A non-success HTTP status throws WebException here, so the error message
+                // replaces any body the server sent.
+                response = (HttpWebResponse)webRequest.GetResponse();
+                int statuscode = (int)response.StatusCode;
+
+                var responseReader = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
+                var content = responseReader.ReadToEnd();
+                // The reply is passed back as a string even though the parameter is typed object,
+                // so callers cast it back.
+                responseXML = content;
+
+                return true;
+            }
+            catch (Exception ex)
+            {
+                // An exception message has no fixed form, so a false result should never be parsed
+                // as JSON.
+                responseXML = ex.Message;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// GET counterpart of callApi with the same true/false contract. It sends no body and waits
+        /// 100000 ms, which is 100 seconds.
+        /// </summary>
+        public bool callApi1(string url, ref string responseXML)
+        {
+            try
+            {
+                APIRequest varCallas = new APIRequest();
+                HttpWebRequest webRequest1 = (HttpWebRequest)WebRequest.Create(url);
+                webRequest1.Method = "GET";
+                webRequest1.ContentType = "application/json";
+                webRequest1.Timeout = 100000;
+                // A null proxy sends the request straight to the host and ignores the machine's
+                // default proxy settings.
+                webRequest1.Proxy = null;
+
+                using (var webResponse = webRequest1.GetResponse())
+                { 
+                    var responseReader = new StreamReader(webResponse.GetResponseStream(), Encoding.UTF8);
+
+                    var content = responseReader.ReadToEnd();
+
+                    responseXML = content;
+                    if (webResponse != null)
+                        webResponse.Close();
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                responseXML = ex.Message;
+                return false;
+            }
+
+        }
+    }
+
+}
