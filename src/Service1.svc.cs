@@ -13,6 +13,8 @@ namespace LANRALIN
     /// </summary>
     public class Service1 : IService1
     {
+        private static readonly string GatewayUrl = System.Configuration.ConfigurationManager.AppSettings["GatewayUrl"];
+
         /// <summary>
         /// Returns null or empty input unchanged. Anything else is percent-escaped so it stays a
         /// single URL path segment: "A/1" becomes "A%2F1" rather than adding a level to the gateway
@@ -27,7 +29,7 @@ namespace LANRALIN
         {
             // A null or empty LeadID is passed through unchanged by PathSegment, so the URL then
             // ends in "/ViewLead/" with no id segment.
-            string apiURL = "https://crm-gateway.example/LANRALIN/ViewLead/" + PathSegment(LeadID);
+            string apiURL = GatewayUrl + "ViewLead/" + PathSegment(LeadID);
             string response = string.Empty;
 
 
@@ -49,7 +51,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message UpdateLead(UpdateLead Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/UpdateLead";
+            string apiURL = GatewayUrl + "UpdateLead";
             // Declared dynamic, so the CreateTextResponse call below is bound at run time using
             // whatever value callApi leaves in it.
             dynamic response = string.Empty;
@@ -77,7 +79,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message LeadCreation(LeadCreation Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/LeadCreation";
+            string apiURL = GatewayUrl + "LeadCreation";
             dynamic response = string.Empty;
             var jsonRequest = new JavaScriptSerializer().Serialize(Req1);
 
@@ -97,7 +99,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message CaseCreate(CaseCreate Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/CaseCreate";
+            string apiURL = GatewayUrl + "CaseCreate";
             dynamic response = string.Empty;
 
 
@@ -120,7 +122,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message CaseUpdate(CaseUpdate Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/CaseUpdate";
+            string apiURL = GatewayUrl + "CaseUpdate";
             dynamic response = string.Empty;
             var jsonRequest = new JavaScriptSerializer().Serialize(Req1);
 
@@ -141,7 +143,7 @@ namespace LANRALIN
         /// </summary>
         public System.ServiceModel.Channels.Message CasesView(string CaseId, string CustomerId, string BrokerCode, string AccountNumber, string FromDate, string ToDate, string Active, string PolicyNumber)
         {
-            string apiURL = "https://crm-gateway.example/LANRALIN/CasesView";
+            string apiURL = GatewayUrl + "CasesView";
             StringBuilder action = new StringBuilder(apiURL);
 
 
@@ -186,7 +188,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message CaseQuick(string Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/CaseQuick";
+            string apiURL = GatewayUrl + "CaseQuick";
             dynamic response = string.Empty;
             // Req1 is already a string, so serializing it produces a JSON string literal rather
             // than an object. For example, abc is sent as "abc", and quotes inside the text are
@@ -210,7 +212,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message PhonecallService(string Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/PhonecallService";
+            string apiURL = GatewayUrl + "PhonecallService";
             dynamic response = string.Empty;
             // As in CaseQuick, the incoming string is wrapped as a JSON string literal before
             // sending.
@@ -233,7 +235,7 @@ namespace LANRALIN
         /// </summary>
         public System.ServiceModel.Channels.Message CaseViewStatus(string CaseId, string CustomerId, string BrokerCode, string AccountNumber, string FromDate, string ToDate, string Active, string PolicyNumber)
         {
-            string apiURL = "https://crm-gateway.example/LANRALIN/CaseViewStatus";
+            string apiURL = GatewayUrl + "CaseViewStatus";
             StringBuilder action = new StringBuilder(apiURL);
 
 
@@ -271,7 +273,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message CreateMemberLead(CreateMemberLead Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/CreateMemberLead";
+            string apiURL = GatewayUrl + "CreateMemberLead";
             dynamic response = string.Empty;
             var jsonRequest = new JavaScriptSerializer().Serialize(Req1);
 
@@ -289,7 +291,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message EBOTUpdateCase(EBOTUpdateCase Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/EBOTUpdateCase";
+            string apiURL = GatewayUrl + "EBOTUpdateCase";
             dynamic response = string.Empty;
             var jsonRequest = new JavaScriptSerializer().Serialize(Req1);
 
@@ -307,7 +309,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message BFLCreateCase(BFLCreateCase Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/BFLCreateCase";
+            string apiURL = GatewayUrl + "BFLCreateCase";
             dynamic response = string.Empty;
             var jsonRequest = new JavaScriptSerializer().Serialize(Req1);
 
@@ -328,7 +330,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message VCMClaimCreation(string Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/VCMClaimCreation";
+            string apiURL = GatewayUrl + "VCMClaimCreation";
             dynamic response = string.Empty;
             // The string input is sent as a JSON string literal, so its contents are not merged
             // into an object.
@@ -348,7 +350,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message UpdateLemniskLead(UpdateLemniskLeadReq Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/UpdateLemniskLead";
+            string apiURL = GatewayUrl + "UpdateLemniskLead";
             dynamic response = string.Empty;
             var jsonRequest = new JavaScriptSerializer().Serialize(Req1);
 
@@ -366,7 +368,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message ViewHealthIntent(ViewHealthIntent Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/ViewHealthIntent";
+            string apiURL = GatewayUrl + "ViewHealthIntent";
             dynamic response = string.Empty;
             var jsonRequest = new JavaScriptSerializer().Serialize(Req1);
 
@@ -384,7 +386,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message CreateHealthIntent(CreateHealthIntent Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/CreateHealthIntent";
+            string apiURL = GatewayUrl + "CreateHealthIntent";
             dynamic response = string.Empty;
             var jsonRequest = new JavaScriptSerializer().Serialize(Req1);
 
@@ -402,7 +404,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message UpdateComplaint(UpdateComplaint Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/UpdateComplaint";
+            string apiURL = GatewayUrl + "UpdateComplaint";
             dynamic response = string.Empty;
             var jsonRequest = new JavaScriptSerializer().Serialize(Req1);
 
@@ -420,7 +422,7 @@ namespace LANRALIN
         public System.ServiceModel.Channels.Message RegisterComplaint(RegisterComplaint Req1)
         {
 
-            string apiURL = "https://crm-gateway.example/LANRALIN/RegisterComplaint";
+            string apiURL = GatewayUrl + "RegisterComplaint";
             dynamic response = string.Empty;
             var jsonRequest = new JavaScriptSerializer().Serialize(Req1);
 
@@ -440,7 +442,7 @@ namespace LANRALIN
 
             // The gateway route name differs from this operation's name. Only the final segment,
             // UpdateCRMDisposition, reaches the gateway.
-            string apiURL = "https://crm-gateway.example/LANRALIN/UpdateCRMDisposition";
+            string apiURL = GatewayUrl + "UpdateCRMDisposition";
             dynamic response = string.Empty;
             var jsonRequest = new JavaScriptSerializer().Serialize(Req1);
 
