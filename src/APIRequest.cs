@@ -49,6 +49,7 @@ namespace LANRALIN
 
                 var responseReader = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
                 var content = responseReader.ReadToEnd();
+                response.Close();
                 // The reply is passed back as a string even though the parameter is typed object,
                 // so callers cast it back.
                 responseXML = content;

@@ -55,6 +55,7 @@ namespace CrmGateway
                 {
                     context.Response.StatusCode = 404;
                 }
+                context.Response.ContentLength64 = reply.Length;
                 context.Response.OutputStream.Write(reply, 0, reply.Length);
                 context.Response.Close();
             }
