@@ -458,14 +458,13 @@ namespace LANRALIN
 
 
         /// <summary>
-        /// Forwards a raw string payload with no gateway address set.
+        /// Forwards a raw string payload to the gateway route Lemnisk.
         /// </summary>
         public System.ServiceModel.Channels.Message Lemnisk(string Req1)
         {
 
-            // apiURL stays empty here, so callApi receives an empty address together with the JSON
-            // body.
-            string apiURL = string.Empty;
+            // Like every other operation, Lemnisk posts to the gateway route named after it.
+            string apiURL = GatewayUrl + "Lemnisk";
             dynamic response = string.Empty;
             // Like the other string-typed operations, the input becomes a quoted JSON string
             // literal.

@@ -19,7 +19,7 @@ namespace CrmGateway
             "ViewLead", "UpdateLead", "LeadCreation", "CaseCreate", "CaseUpdate", "CasesView", "CaseQuick",
             "PhonecallService", "CaseViewStatus", "CreateMemberLead", "EBOTUpdateCase", "BFLCreateCase",
             "VCMClaimCreation", "UpdateLemniskLead", "ViewHealthIntent", "CreateHealthIntent",
-            "UpdateComplaint", "RegisterComplaint", "UpdateCRMDisposition"
+            "UpdateComplaint", "RegisterComplaint", "UpdateCRMDisposition", "Lemnisk"
         };
 
         /// <summary>
