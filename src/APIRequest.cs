@@ -21,10 +21,9 @@ namespace LANRALIN
                 webRequest.ProtocolVersion = HttpVersion.Version11;
                 webRequest.ContentType = "application/json";
                 webRequest.Accept = "application/json";
-                string postData = requestXML;
                 // The length is the UTF-8 byte count, not the character count. For example, "é" is
                 // one character but two bytes, so using string.Length would make the header short.
-                webRequest.ContentLength = System.Text.Encoding.UTF8.GetBytes(postData).Length;
+                webRequest.ContentLength = System.Text.Encoding.UTF8.GetBytes(requestXML).Length;
                 // 180000 ms gives the whole request three minutes before it throws.
                 webRequest.Timeout = 180000;
                 // A failure to connect throws here and is reported through the catch, not through
@@ -35,7 +34,7 @@ namespace LANRALIN
                     {
                         return false;
                     }
-                    byte[] data = System.Text.Encoding.UTF8.GetBytes(postData);
+                    byte[] data = System.Text.Encoding.UTF8.GetBytes(requestXML);
                     stream.Write(data, 0, data.Length);
                     stream.Close();
                 }
@@ -45,7 +44,6 @@ namespace LANRALIN
                 // A non-success HTTP status throws WebException here, so the error message
                 // replaces any body the server sent.
                 response = (HttpWebResponse)webRequest.GetResponse();
-                int statuscode = (int)response.StatusCode;
 
                 var responseReader = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
                 var content = responseReader.ReadToEnd();
@@ -73,22 +71,19 @@ namespace LANRALIN
         {
             try
             {
-                APIRequest varCallas = new APIRequest();
-                HttpWebRequest webRequest1 = (HttpWebRequest)WebRequest.Create(url);
-                webRequest1.Method = "GET";
-                webRequest1.ContentType = "application/json";
-                webRequest1.Timeout = 100000;
+                HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(url);
+                webRequest.Method = "GET";
+                webRequest.ContentType = "application/json";
+                webRequest.Timeout = 100000;
                 // A null proxy sends the request straight to the host and ignores the machine's
                 // default proxy settings.
-                webRequest1.Proxy = null;
+                webRequest.Proxy = null;
 
-                using (var webResponse = webRequest1.GetResponse())
+                using (var webResponse = webRequest.GetResponse())
                 { 
                     var responseReader = new StreamReader(webResponse.GetResponseStream(), Encoding.UTF8);
 
-                    var content = responseReader.ReadToEnd();
-
-                    responseXML = content;
+                    responseXML = responseReader.ReadToEnd();
                     if (webResponse != null)
                         webResponse.Close();
                 }
