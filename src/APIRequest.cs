@@ -8,11 +8,11 @@ namespace LANRALIN
     public class APIRequest
     {
         /// <summary>
-        /// Sends requestXML as a UTF-8 JSON POST body. Returns true with the reply text in
-        /// responseXML, or false with the exception message in it. Callers must check the result
-        /// before treating responseXML as a reply.
+        /// Sends requestJson as a UTF-8 JSON POST body. Returns true with the reply text in
+        /// responseText, or false with the exception message in it. Callers must check the result
+        /// before treating responseText as a reply.
         /// </summary>
-        public bool callApi(string url, string requestXML, ref object responseXML)
+        public bool callApi(string url, string requestJson, ref object responseText)
         {
             try
             {
@@ -23,7 +23,7 @@ namespace LANRALIN
                 webRequest.Accept = "application/json";
                 // The length is the UTF-8 byte count, not the character count. For example, "é" is
                 // one character but two bytes, so using string.Length would make the header short.
-                webRequest.ContentLength = System.Text.Encoding.UTF8.GetBytes(requestXML).Length;
+                webRequest.ContentLength = System.Text.Encoding.UTF8.GetBytes(requestJson).Length;
                 // 180000 ms gives the whole request three minutes before it throws.
                 webRequest.Timeout = 180000;
                 // A failure to connect throws here and is reported through the catch, not through
@@ -34,7 +34,7 @@ namespace LANRALIN
                     {
                         return false;
                     }
-                    byte[] data = System.Text.Encoding.UTF8.GetBytes(requestXML);
+                    byte[] data = System.Text.Encoding.UTF8.GetBytes(requestJson);
                     stream.Write(data, 0, data.Length);
                     stream.Close();
                 }
@@ -50,7 +50,7 @@ namespace LANRALIN
                 response.Close();
                 // The reply is passed back as a string even though the parameter is typed object,
                 // so callers cast it back.
-                responseXML = content;
+                responseText = content;
 
                 return true;
             }
@@ -58,7 +58,7 @@ namespace LANRALIN
             {
                 // An exception message has no fixed form, so a false result should never be parsed
                 // as JSON.
-                responseXML = ex.Message;
+                responseText = ex.Message;
                 return false;
             }
         }
@@ -67,7 +67,7 @@ namespace LANRALIN
         /// GET counterpart of callApi with the same true/false contract. It sends no body and waits
         /// 100000 ms, which is 100 seconds.
         /// </summary>
-        public bool callApi1(string url, ref string responseXML)
+        public bool callApi1(string url, ref string responseText)
         {
             try
             {
@@ -83,7 +83,7 @@ namespace LANRALIN
                 { 
                     var responseReader = new StreamReader(webResponse.GetResponseStream(), Encoding.UTF8);
 
-                    responseXML = responseReader.ReadToEnd();
+                    responseText = responseReader.ReadToEnd();
                     if (webResponse != null)
                         webResponse.Close();
                 }
@@ -91,7 +91,7 @@ namespace LANRALIN
             }
             catch (Exception ex)
             {
-                responseXML = ex.Message;
+                responseText = ex.Message;
                 return false;
             }
 
