@@ -109,7 +109,7 @@ namespace LANRALIN
         /// </summary>
         [OperationContract]
         [WebInvoke(UriTemplate = "/DialerToCRM/UpdateCRMDisposition", RequestFormat = WebMessageFormat.Xml, ResponseFormat = WebMessageFormat.Json, Method = "POST")]
-        System.ServiceModel.Channels.Message Op_CRM_DialerToCRM_UpdateCRMDisposition(UpdateCRMDisposition Req1);
+        System.ServiceModel.Channels.Message UpdateCRMDisposition(UpdateCRMDisposition Req1);
 
         [OperationContract]
         [WebInvoke(UriTemplate = "/Lemnisk", RequestFormat = WebMessageFormat.Xml, ResponseFormat = WebMessageFormat.Json, Method = "POST")]

@@ -437,11 +437,11 @@ namespace LANRALIN
         }
 
 
-        public System.ServiceModel.Channels.Message Op_CRM_DialerToCRM_UpdateCRMDisposition(UpdateCRMDisposition Req1)
+        public System.ServiceModel.Channels.Message UpdateCRMDisposition(UpdateCRMDisposition Req1)
         {
 
-            // The gateway route name differs from this operation's name. Only the final segment,
-            // UpdateCRMDisposition, reaches the gateway.
+            // Only the final segment of this operation's route, UpdateCRMDisposition, reaches the
+            // gateway.
             string apiURL = GatewayUrl + "UpdateCRMDisposition";
             dynamic response = string.Empty;
             var jsonRequest = new JavaScriptSerializer().Serialize(Req1);
